@@ -1,0 +1,42 @@
+using UnityEngine;
+
+/// <summary>
+/// Persists across scene loads and holds the shared language, coin count and current answer state;
+/// only the first instance survives.
+/// </summary>
+public class gameManager : MonoBehaviour {
+
+    private static gameManager _instance; 
+    public static string lang;
+    public static int grose;
+    public static int spravnaVolba;
+    public static int pokusCislo;
+
+
+    void Awake()
+    {
+        // A later duplicate is destroyed, but the DontDestroyOnLoad call and the loads below still
+        // run on it.
+        if (!_instance) _instance = this; else Destroy(gameObject);
+        DontDestroyOnLoad(gameObject);
+
+        lang = PlayerPrefs.GetString("lang");
+        if (lang == string.Empty) lang = "EN";
+        grose = PlayerPrefs.GetInt("grose");
+        // A stored zero cannot be told apart from a missing key, so a balance of exactly zero is
+        // reset to 200.
+        if (grose == 0) grose = 200;
+
+    }
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+}
