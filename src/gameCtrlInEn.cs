@@ -781,7 +781,7 @@ public class gameCtrlInEN : MonoBehaviour {
         //88
         if (otazkaCislo == 88) {
             otazka = "Brass is an alloy of ...";
-            odpoved = 0;
+            odpoved = 2;
             vysvetlivka = "Brass is a metal alloy made of copper and zinc; the proportions of zinc and copper can be varied to create a range of different brasses.";
             moznosti = new string[] { "mercury and silver", "chromium and iron", "copper and zinc" };
         }
