@@ -2,7 +2,6 @@
 // objects, loads the scenes that the host registered, and runs frames (Start once, then Update).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine {
@@ -30,13 +29,13 @@ namespace UnityEngine {
                 foreach (GameObject g in objects.ToArray()) if (!g.kept) Object.Destroy(g);
                 if (scenes.TryGetValue(sceneName, out Action build)) build();
             }
-            foreach (Component c in Active()) {
+            foreach (Component c in Object.FindObjectsOfType<Component>()) {
                 if (c && c.gameObject.activeInHierarchy && !c.started) {
                     c.started = true;
                     Call(c, "Start");
                 }
             }
-            foreach (Component c in Active()) {
+            foreach (Component c in Object.FindObjectsOfType<Component>()) {
                 if (c && c.gameObject.activeInHierarchy && c.started) Call(c, "Update");
             }
         }
@@ -46,10 +45,6 @@ namespace UnityEngine {
             foreach (GameObject g in objects.ToArray()) Object.Destroy(g);
             pending = null;
             sceneName = "";
-        }
-
-        static List<Component> Active() {
-            return objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components).ToList();
         }
 
         // Awake, Start and Update are private methods found by name, as Unity does.
