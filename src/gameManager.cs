@@ -23,9 +23,8 @@ public class gameManager : MonoBehaviour {
         lang = PlayerPrefs.GetString("lang");
         if (lang == string.Empty) lang = "EN";
         grose = PlayerPrefs.GetInt("grose");
-        // A stored zero cannot be told apart from a missing key, so a balance of exactly zero is
-        // reset to 200.
-        if (grose == 0) grose = 200;
+        // Only a missing key starts at 200; a stored balance of zero stays zero.
+        if (!PlayerPrefs.HasKey("grose")) grose = 200;
 
     }
 

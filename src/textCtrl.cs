@@ -39,14 +39,12 @@ public class textCtrl : MonoBehaviour {
 
         if (btnCtrl.kategoria == "clasical" )
         {
-            // Halves the shared maxriddlenum on every frame while the category is clasical, so it
-            // keeps shrinking toward zero; the lock check below uses maxclasical instead.
-            btnCtrl.maxriddlenum = btnCtrl.maxriddlenum / 2;
-            if (btnCtrl.maxriddlenum > 128) btnCtrl.maxriddlenum = 128;
+            // Classical progress is half the whoami progress, capped at 168 as in btnCtrl.click;
+            // the shared maxriddlenum stays as it is.
+            btnCtrl.maxclasical = btnCtrl.maxriddlenum / 2;
+            if (btnCtrl.maxclasical > 168) btnCtrl.maxclasical = 168;
             textZobrazit = textZobrazit + (textNmbr * 10 - 9).ToString() + "-" + (textNmbr * 10).ToString();
             txt = gameObject.GetComponent<Text>();
-            // Uses maxclasical without the 168 cap from btnCtrl.click, so labels and clicks can
-            // disagree above 168.
             if (textNmbr * 10 < btnCtrl.maxclasical + 10)
             {
                 txt.text = textZobrazit;

@@ -96,6 +96,10 @@ public class ulohy : zaklad {
         Assert.Contains("1: 1-25", obrazovka);
         Assert.Contains("2: LOCKED", obrazovka);
         Assert.Contains("10: LOCKED", obrazovka);
+        PlayerPrefs.SetInt("maxriddlenum", 60);
+        stlac("open levels clasical");
+        Assert.Contains("3: 21-30", stlac("prefs"));
+        Assert.Equal(60, btnCtrl.maxriddlenum);
     }
 
     [Fact]

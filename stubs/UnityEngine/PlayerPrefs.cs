@@ -20,6 +20,10 @@ namespace UnityEngine {
             return values.TryGetValue(key, out object v) && v is string s ? s : "";
         }
 
+        public static bool HasKey(string key) {
+            return values.ContainsKey(key);
+        }
+
         public static void SetInt(string key, int value) {
             values[key] = value;
         }
